@@ -1,0 +1,7 @@
+namespace MsilUtil
+	{
+	public abstract class Label
+		{
+		public void __copy__(MsilUtil.Label A_0) {}
+		}
+	}

@@ -1,0 +1,6 @@
+namespace RTS {}
+namespace LitValue {}
+namespace FileNames {}
+namespace ModuleHandler {
+   public class ModInfoRec {}
+}
