@@ -14,9 +14,9 @@ namespace IlasmUtil
 		/// Copies base label state first, then this label's number, so both fields match the
 		/// source.
 		/// </summary>
-		public void __copy__(IlasmUtil.ILabel A_0) {
-			base.__copy__(A_0);
-			labl = A_0.labl;
+		public void __copy__(IlasmUtil.ILabel other) {
+			base.__copy__(other);
+			labl = other.labl;
 			}
 		}
 	}

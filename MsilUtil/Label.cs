@@ -2,6 +2,6 @@ namespace MsilUtil
 	{
 	public abstract class Label
 		{
-		public void __copy__(MsilUtil.Label A_0) {}
+		public void __copy__(MsilUtil.Label other) {}
 		}
 	}
